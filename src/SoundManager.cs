@@ -1,0 +1,18 @@
+using UnityEngine;
+
+// Mutes the scene's audio sources when sound effects are switched off
+public class SoundManager : MonoBehaviour
+{
+	private void Start()
+	{
+		// A missing key reads as 1, so sound stays on unless the setting is 0.
+		bool toMute = PlayerPrefs.GetInt("Sound FX", 1) == 0 ? true : false;
+
+		AudioSource[] sources = gameObject.GetComponents<AudioSource>();
+
+		foreach (AudioSource source in sources)
+		{
+			source.mute = toMute;
+		}
+	}
+}
