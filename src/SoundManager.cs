@@ -8,7 +8,7 @@ public class SoundManager : MonoBehaviour
 		// A missing key reads as 1, so sound stays on unless the setting is 0.
 		bool toMute = PlayerPrefs.GetInt("Sound FX", 1) == 0 ? true : false;
 
-		AudioSource[] sources = gameObject.GetComponents<AudioSource>();
+		AudioSource[] sources = FindObjectsOfType<AudioSource>();
 
 		foreach (AudioSource source in sources)
 		{

@@ -10,7 +10,7 @@ public class WallController : MonoBehaviour {
 	void Start () {
 
 		// set wall sorting layer same as in game scene
-		GetComponent<SpriteRenderer> ().sortingOrder = SortingLayer.GetLayerValueFromName ("wall_sort_layer");
+		GetComponent<SpriteRenderer> ().sortingLayerName = "wall_sort_layer";
 		MakeVisible ();
 	}
 

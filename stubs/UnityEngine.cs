@@ -11,6 +11,7 @@ public record struct Color(float r, float g, float b, float a = 1f)
 
 public class GameObject
 {
+	internal static readonly List<Component> scene = new();
 	readonly List<Component> components;
 	public int layer;
 
@@ -19,11 +20,11 @@ public class GameObject
 	{
 		components = types.Prepend(typeof(Transform)).Select(type => (Component)Activator.CreateInstance(type)).ToList();
 		components.ForEach(component => component.gameObject = this);
+		scene.AddRange(components);
 		components.ForEach(component => component.GetType().GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(component, null));
 	}
 
 	public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
-	public T[] GetComponents<T>() => components.OfType<T>().ToArray();
 }
 
 public class Component
@@ -31,12 +32,13 @@ public class Component
 	public GameObject gameObject;
 	public Transform transform => gameObject.GetComponent<Transform>();
 	public T GetComponent<T>() => gameObject.GetComponent<T>();
+	public static T[] FindObjectsOfType<T>() => GameObject.scene.OfType<T>().ToArray();
 }
 
 public class Transform : Component { }
 public class MonoBehaviour : Component { }
 public class AudioSource : Component { public bool mute; }
-public class SpriteRenderer : Component { public int sortingOrder; public Color color; }
+public class SpriteRenderer : Component { public string sortingLayerName; public Color color; }
 
 public static class PlayerPrefs
 {
@@ -50,9 +52,4 @@ public static class LayerMask
 {
 	static readonly Dictionary<string, int> layers = new();
 	public static int NameToLayer(string layerName) => layers.TryGetValue(layerName, out int layer) ? layer : layers[layerName] = layers.Count + 1;
-}
-
-public static class SortingLayer
-{
-	public static int GetLayerValueFromName(string name) => LayerMask.NameToLayer(name);
 }

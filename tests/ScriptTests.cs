@@ -9,7 +9,7 @@ public class ScriptTests
 		WallController wall = new GameObject(typeof(SpriteRenderer), typeof(WallController)).GetComponent<WallController>();
 		SpriteRenderer sprite = wall.GetComponent<SpriteRenderer>();
 		Assert.AreEqual(Color.black, sprite.color);
-		Assert.AreEqual(SortingLayer.GetLayerValueFromName("wall_sort_layer"), sprite.sortingOrder);
+		Assert.AreEqual("wall_sort_layer", sprite.sortingLayerName);
 		wall.MakeInvisible(Color.white, Color.black);
 		Assert.AreEqual(Color.black, sprite.color);
 
@@ -30,7 +30,8 @@ public class ScriptTests
 	public void SoundFxZeroMutesEverySource()
 	{
 		PlayerPrefs.SetInt("Sound FX", 0);
-		GameObject sound = new(typeof(AudioSource), typeof(AudioSource), typeof(SoundManager));
-		Assert.IsTrue(sound.GetComponents<AudioSource>().All(source => source.mute));
+		new GameObject(typeof(AudioSource));
+		new GameObject(typeof(AudioSource), typeof(AudioSource), typeof(SoundManager));
+		Assert.IsTrue(Component.FindObjectsOfType<AudioSource>().All(source => source.mute));
 	}
 }
