@@ -6,7 +6,7 @@ public class SoundManager : MonoBehaviour
 	private void Start()
 	{
 		// A missing key reads as 1, so sound stays on unless the setting is 0.
-		bool toMute = PlayerPrefs.GetInt("Sound FX", 1) == 0 ? true : false;
+		bool toMute = PlayerPrefs.GetInt("Sound FX", 1) == 0;
 
 		AudioSource[] sources = FindObjectsOfType<AudioSource>();
 
